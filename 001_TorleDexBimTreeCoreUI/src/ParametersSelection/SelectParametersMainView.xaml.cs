@@ -1,0 +1,56 @@
+using System.ComponentModel;
+using System.Windows;
+using TorleDex.Wpf.Extensions.Base;
+using TorleDex.Wpf.Preload;
+
+namespace TorleDex.BimTreeCore.UI.ParametersSelection
+{
+
+    public partial class SelectParametersMainView
+    {
+        public SelectParametersMainView()
+        {
+            // Runs before InitializeComponent, so before the XAML is parsed.
+            Preloader.Load();
+
+            Closing += ViewClosing;
+            Loaded += MainView_Loaded;
+
+            InitializeComponent();
+        }
+
+
+        private void MainView_Loaded(object sender, RoutedEventArgs e)
+        {
+            ((ViewModelBase)DataContext).ViewLoaded();
+
+            // ViewLoaded runs only once, even if Loaded fires again.
+            Loaded -= MainView_Loaded;
+        }
+
+
+        private void ViewClosing(object sender, CancelEventArgs e)
+        {
+            ViewModelBase viewModel = (ViewModelBase)DataContext;
+
+            if (!viewModel.CanClose())
+            {
+                e.Cancel = true;
+                return;
+            }
+
+            // Detached so a Close raised by the view model cannot re-enter CloseView.
+            viewModel.Close -= CloseView;
+            viewModel.CloseView(true);
+        }
+
+
+        public void CloseView(bool b)
+        {
+            // Throws unless the window was opened with ShowDialog.
+            DialogResult = b;
+            ((ViewModelBase)DataContext).Close -= CloseView;
+            Close();
+        }
+    }
+}

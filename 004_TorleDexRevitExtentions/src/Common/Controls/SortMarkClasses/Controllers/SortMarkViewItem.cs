@@ -1,0 +1,22 @@
+namespace TorleDex.Revit.Extentions.Common.Controls.SortMarkClasses.Controllers
+{
+    /// <summary>
+    /// Every property starts as null until it is set.
+    /// </summary>
+    public class SortMarkViewItem
+    {
+        public string CurrentMark { get; set; }
+        public string NewMark { get; set; }
+        public string SortMarkId { get; set; }
+        public string LastSortMarkId { get; set; }
+        public string CalculatedSortMarkId { get; set; }
+        public string LastCalculatedSortMarkId { get; set; }
+
+        public override string ToString()
+        {
+            // Null properties print as empty text, and the two calculated sort ids are labelled as
+            // indexes in this output.
+            return $"CurrentMark : {CurrentMark}, New Mark : {NewMark}, Sort Mark Id : {SortMarkId}, Last Sort Mark Id : {LastSortMarkId}, Calculated Index : {CalculatedSortMarkId}, Last Calculated Index : {LastCalculatedSortMarkId}";
+        }
+    }
+}
