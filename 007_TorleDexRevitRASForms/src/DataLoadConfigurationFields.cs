@@ -1,8 +1,3 @@
-using TorleDex.GlobalConstants.Common;
-using TorleDex.Revit.MenuBuilder.MenuItems;
-using TorleDex.Utilities.AppSettingsUtilities;
-using System.Collections.Immutable;
-
 namespace TorleDex.Revit.RAS.Forms
 {
     public class DataLoadConfigurationFields

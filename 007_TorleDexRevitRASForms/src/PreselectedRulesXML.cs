@@ -1,9 +1,6 @@
 using TorleDex.Revit.RAS.Classes.Area;
-using Autodesk.Revit.Attributes;
 using TorleDex.Revit.RAS.Forms;
-using Autodesk.Revit.Attributes;
 using Autodesk.Revit.DB;
-using TorleDex.Revit.RAS.Support;
 using System.Collections.Generic;
 
 namespace TorleDex.Revit.RAS.Forms

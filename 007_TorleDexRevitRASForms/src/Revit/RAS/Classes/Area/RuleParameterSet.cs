@@ -1,0 +1,6 @@
+namespace TorleDex.Revit.RAS.Classes.Area
+{
+    public class RuleParameterSet
+    {
+    }
+}
