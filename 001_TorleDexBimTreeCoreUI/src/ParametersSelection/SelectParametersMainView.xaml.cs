@@ -22,6 +22,7 @@ namespace TorleDex.BimTreeCore.UI.ParametersSelection
 
         private void MainView_Loaded(object sender, RoutedEventArgs e)
         {
+            ((ViewModelBase)DataContext).Close += CloseView;
             ((ViewModelBase)DataContext).ViewLoaded();
 
             // ViewLoaded runs only once, even if Loaded fires again.
