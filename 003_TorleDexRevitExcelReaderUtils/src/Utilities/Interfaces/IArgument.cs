@@ -1,0 +1,7 @@
+namespace TorleDex.Utilities.Interfaces
+{
+    public interface IArgument<T>
+    {
+        T Value { get; }
+    }
+}

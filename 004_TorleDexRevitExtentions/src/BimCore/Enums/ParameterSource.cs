@@ -1,0 +1,7 @@
+namespace TorleDex.BimCore.Enums
+{
+    public enum ParameterSource
+    {
+        RevitInstance
+    }
+}

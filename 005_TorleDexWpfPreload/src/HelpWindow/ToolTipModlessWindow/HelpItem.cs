@@ -1,0 +1,5 @@
+namespace TorleDex.HelpWindow.ToolTipModlessWindow;
+
+public class HelpItem
+{
+}

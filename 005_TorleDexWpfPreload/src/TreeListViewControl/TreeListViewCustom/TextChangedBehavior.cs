@@ -1,0 +1,5 @@
+namespace TorleDex.TreeListViewControl.TreeListViewCustom;
+
+public class TextChangedBehavior
+{
+}

@@ -1,0 +1,5 @@
+namespace TorleDex.Wpf.Common;
+
+public class Preload
+{
+}

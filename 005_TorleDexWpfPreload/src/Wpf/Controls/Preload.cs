@@ -1,0 +1,5 @@
+namespace TorleDex.Wpf.Controls;
+
+public class Preload
+{
+}

@@ -1,0 +1,5 @@
+namespace TorleDex.Wpf.Extensions;
+
+public class WpfStylesPreload
+{
+}

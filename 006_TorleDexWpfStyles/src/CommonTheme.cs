@@ -1,0 +1,5 @@
+namespace TorleDex.Wpf.Styles;
+
+class CommonTheme : IThemeResources
+{
+}

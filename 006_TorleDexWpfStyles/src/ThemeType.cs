@@ -1,0 +1,7 @@
+namespace TorleDex.Wpf.Styles;
+
+enum ThemeType
+{
+    Light,
+    Dark
+}

@@ -1,0 +1,6 @@
+namespace TorleDex.ElementExtentions.StorageClasses.CNC.DataClasses
+{
+    public enum CncCommand
+    {
+    }
+}

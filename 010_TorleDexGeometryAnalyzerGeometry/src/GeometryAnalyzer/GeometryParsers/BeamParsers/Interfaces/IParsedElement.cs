@@ -1,0 +1,4 @@
+namespace TorleDex.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces;
+public interface IParsedElement
+{
+}

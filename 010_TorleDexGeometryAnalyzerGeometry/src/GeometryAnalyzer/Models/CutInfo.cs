@@ -1,0 +1,4 @@
+namespace TorleDex.GeometryAnalyzer.Models;
+public class CutInfo
+{
+}
