@@ -1,5 +1,7 @@
+using System.Collections.Generic;
 using Autodesk.Revit.DB;
 using TorleDex.ElementExtentions.StorageClasses;
+using TorleDex.ElementExtentions.StorageClasses.CNC.DataClasses;
 using Xunit;
 
 public class ElementExtentionsStorageTests
@@ -29,5 +31,20 @@ public class ElementExtentionsStorageTests
         Assert.Null(data.Items);
         InsertedElementDataItem item = data.AddItem(element, element);
         Assert.Equal(new[] { item }, data.Items);
+    }
+
+    [Fact]
+    public void CncCommandInfoSettersTellBoundViews()
+    {
+        CncCommandInfo info = new();
+        List<string> changed = new();
+        info.PropertyChanged += (sender, e) => changed.Add(e.PropertyName);
+
+        info.Command = default;
+        info.CommandCode = "M1";
+        info.DimensionFromStartEnd = 1;
+        info.CommandTolerance = 2;
+        info.CommandLength = 3;
+        Assert.Equal(new[] { "Command", "CommandCode", "DimensionFromStartEnd", "CommandTolerance", "CommandLength" }, changed);
     }
 }

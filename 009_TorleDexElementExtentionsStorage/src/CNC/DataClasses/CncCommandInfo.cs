@@ -33,6 +33,7 @@ namespace TorleDex.ElementExtentions.StorageClasses.CNC.DataClasses
             set
             {
                 command = value;
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(Command)));
             }
         }
         
@@ -47,6 +48,7 @@ namespace TorleDex.ElementExtentions.StorageClasses.CNC.DataClasses
             set
             {
                 commandCode = value;
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(CommandCode)));
             }
         }
 
@@ -57,6 +59,7 @@ namespace TorleDex.ElementExtentions.StorageClasses.CNC.DataClasses
             get { return dimensionFromStartEnd; }
             set { 
             dimensionFromStartEnd = value;
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(DimensionFromStartEnd)));
             }
         }
 
@@ -68,6 +71,7 @@ namespace TorleDex.ElementExtentions.StorageClasses.CNC.DataClasses
             set
             {
                 commandTolerance = value;
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(CommandTolerance)));
             }
         }
 
@@ -78,6 +82,7 @@ namespace TorleDex.ElementExtentions.StorageClasses.CNC.DataClasses
             set
             {
                 commandLength = value;
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(CommandLength)));
             }
         }
 
