@@ -46,10 +46,10 @@ namespace TorleDex.BimTreeCore.UI.Grouping
         }
 
 
-        public void CloseView(bool b)
+        public void CloseView(bool dialogResult)
         {
             // Throws unless the window was opened with ShowDialog.
-            DialogResult = b;
+            DialogResult = dialogResult;
             ((ViewModelBase)DataContext).Close -= CloseView;
             Close();
         }
