@@ -6,7 +6,6 @@ using TorleDex.Wpf.Controls;
 using TorleDex.Wpf.Extensions;
 using TorleDex.Wpf.Styles;
 using Microsoft.Xaml.Behaviors.Media;
-using PlaySoundAction = Microsoft.Xaml.Behaviors.Media.PlaySoundAction;
 
 namespace TorleDex.Wpf.Preload;
 
@@ -23,8 +22,6 @@ public static class Preloader {
 
         _ = new Controls.Preload();
 
-        //[Common]
-
         _ = new Common.Preload();
 
         _ = new Ac.WpfControls.IntegerUpDown();
@@ -33,6 +30,6 @@ public static class Preloader {
 
         _ = new HelpItem();
 
-        _ = new Microsoft.Xaml.Behaviors.Media.PlaySoundAction();
+        _ = new PlaySoundAction();
     }
 }
